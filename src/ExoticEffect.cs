@@ -1,0 +1,11 @@
+namespace SecretHistories.Enums
+{
+    /// <summary>
+    /// Values are sparse, one and ten, so zero is no named effect.
+    /// </summary>
+    public enum ExoticEffect
+    {
+        Purge = 1,
+        Halt = 0xa
+    }
+}
