@@ -6,6 +6,6 @@ namespace SecretHistories.Enums
     public enum ExoticEffect
     {
         Purge = 1,
-        Halt = 0xa
+        Halt = 10
     }
 }
